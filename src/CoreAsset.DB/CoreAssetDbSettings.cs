@@ -1,0 +1,9 @@
+using SERP.Framework.Common.Configs;
+
+namespace CoreAsset.DB
+{
+    public class CoreAssetDbSettings : DBSettings
+    {
+        public CoreAssetDbSettings() { }
+    }
+}

@@ -1,0 +1,19 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace CoreAsset.DB.Migrations
+{
+    [DbContext(typeof(CoreAssetDbContext))]
+    [Migration("20250919032427_update_tb_AssetHistory_1909")]
+    public partial class update_tb_AssetHistory_1909 : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "AssetHistories");
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace CoreAsset.DB.Migrations
+{
+    /// <inheritdoc />
+    public partial class udpate_tb_AssetAllocationPeriod : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "SealingEfficiencyRawSouths");
+
+            migrationBuilder.DropColumn(
+                name: "ImportHistoryId",
+                table: "TransportEfficiencyReports");
+
+            migrationBuilder.DropColumn(
+                name: "ImportHistoryId",
+                table: "TransportEfficiencyRaw");
+
+            migrationBuilder.DropColumn(
+                name: "Region",
+                table: "SealingEfficiencySummaries");
+
+            migrationBuilder.DropColumn(
+                name: "Region",
+                table: "SealingEfficiencyRaws");
+
+            migrationBuilder.DropColumn(
+                name: "AllocationPeriodId",
+                table: "AssetAllocationPeriod");
+
+            migrationBuilder.DropColumn(
+                name: "AssetCode",
+                table: "AssetAllocationPeriod");
+
+            migrationBuilder.DropColumn(
+                name: "AssetId",
+                table: "AssetAllocationPeriod");
+
+            migrationBuilder.DropColumn(
+                name: "AssetName",
+                table: "AssetAllocationPeriod");
+
+            migrationBuilder.RenameColumn(
+                name: "ImportHistoryId",
+                table: "SealingEfficiencyRaws",
+                newName: "ImportBatchId");
+
+            migrationBuilder.RenameColumn(
+                name: "ObjectType",
+                table: "ImportHistoryEntities",
+                newName: "Type");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "FileName",
+                table: "ImportHistoryEntities",
+                type: "nvarchar(255)",
+                maxLength: 255,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(1000)",
+                oldMaxLength: 1000,
+                oldNullable: true);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "ErrorMessage",
+                table: "ImportHistoryEntities",
+                type: "nvarchar(4000)",
+                maxLength: 4000,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(max)",
+                oldNullable: true);
+
+            migrationBuilder.AddColumn<bool>(
+                name: "IsDeleted",
+                table: "ImportHistoryEntities",
+                type: "bit",
+                nullable: false,
+                defaultValue: false);
+
+            migrationBuilder.AddColumn<Guid>(
+                name: "LastModifiedByUserId",
+                table: "ImportHistoryEntities",
+                type: "uniqueidentifier",
+                nullable: true);
+
+            migrationBuilder.AddColumn<DateTime>(
+                name: "LastModifiedOnDate",
+                table: "ImportHistoryEntities",
+                type: "datetime2",
+                nullable: true);
+        }
+    }
+}
