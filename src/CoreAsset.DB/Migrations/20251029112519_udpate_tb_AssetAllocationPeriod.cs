@@ -9,6 +9,114 @@ namespace CoreAsset.DB.Migrations
     public partial class udpate_tb_AssetAllocationPeriod : Migration
     {
         /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "IsDeleted",
+                table: "ImportHistoryEntities");
+
+            migrationBuilder.DropColumn(
+                name: "LastModifiedByUserId",
+                table: "ImportHistoryEntities");
+
+            migrationBuilder.DropColumn(
+                name: "LastModifiedOnDate",
+                table: "ImportHistoryEntities");
+
+            migrationBuilder.RenameColumn(
+                name: "Type",
+                table: "ImportHistoryEntities",
+                newName: "ObjectType");
+
+            migrationBuilder.RenameColumn(
+                name: "ImportBatchId",
+                table: "SealingEfficiencyRaws",
+                newName: "ImportHistoryId");
+
+            migrationBuilder.AlterColumn<string>(
+                name: "FileName",
+                table: "ImportHistoryEntities",
+                type: "nvarchar(1000)",
+                maxLength: 1000,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(255)",
+                oldMaxLength: 255,
+                oldNullable: true);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "ErrorMessage",
+                table: "ImportHistoryEntities",
+                type: "nvarchar(max)",
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(4000)",
+                oldMaxLength: 4000,
+                oldNullable: true);
+
+            migrationBuilder.AddColumn<Guid>(
+                name: "AllocationPeriodId",
+                table: "AssetAllocationPeriod",
+                type: "uniqueidentifier",
+                nullable: false,
+                defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
+
+            migrationBuilder.AddColumn<string>(
+                name: "AssetCode",
+                table: "AssetAllocationPeriod",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AddColumn<Guid>(
+                name: "AssetId",
+                table: "AssetAllocationPeriod",
+                type: "uniqueidentifier",
+                nullable: false,
+                defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
+
+            migrationBuilder.AddColumn<string>(
+                name: "AssetName",
+                table: "AssetAllocationPeriod",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AddColumn<string>(
+                name: "Region",
+                table: "SealingEfficiencyRaws",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AddColumn<string>(
+                name: "Region",
+                table: "SealingEfficiencySummaries",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AddColumn<Guid>(
+                name: "ImportHistoryId",
+                table: "TransportEfficiencyRaw",
+                type: "uniqueidentifier",
+                nullable: true);
+
+            migrationBuilder.AddColumn<Guid>(
+                name: "ImportHistoryId",
+                table: "TransportEfficiencyReports",
+                type: "uniqueidentifier",
+                nullable: true);
+
+            migrationBuilder.CreateTable(
+                name: "SealingEfficiencyRawSouths",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "uniqueidentifier", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_SealingEfficiencyRawSouths", x => x.Id);
+                });
+        }
+
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(

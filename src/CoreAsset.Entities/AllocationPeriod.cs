@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class AllocationPeriod
+    {
+        public Guid Id { get; set; }
+    }
+}

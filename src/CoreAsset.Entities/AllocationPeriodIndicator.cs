@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class AllocationPeriodIndicator
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class Asset
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class AssetChangedValue
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class AssetHistory
+    {
+        public Guid Id { get; set; }
+    }
+}

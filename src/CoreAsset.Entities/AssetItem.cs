@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class AssetItem
+    {
+        public Guid Id { get; set; }
+    }
+}

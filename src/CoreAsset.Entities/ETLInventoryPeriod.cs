@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class ETLInventoryPeriod
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class Liquidation
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class LiquidationDetail
+    {
+        public Guid Id { get; set; }
+    }
+}

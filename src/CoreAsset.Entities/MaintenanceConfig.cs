@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class MaintenanceConfig
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities.Performance
+{
+    public class SortingMachinePerformance
+    {
+        public Guid Id { get; set; }
+    }
+}

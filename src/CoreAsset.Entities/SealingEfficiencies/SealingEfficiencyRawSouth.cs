@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities.SealingEfficiencies
+{
+    public class SealingEfficiencyRawSouth
+    {
+        public Guid Id { get; set; }
+    }
+}

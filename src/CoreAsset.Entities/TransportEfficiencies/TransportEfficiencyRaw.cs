@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CoreAsset.Entities.TransportEfficiencies
+{
+    [Table("TransportEfficiencyRaw")]
+    public class TransportEfficiencyRaw
+    {
+        public Guid Id { get; set; }
+        public Guid? ImportHistoryId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreAsset.Entities
+{
+    public class Voucher
+    {
+        public Guid Id { get; set; }
+    }
+}
