@@ -10,6 +10,8 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CoreAsset.DB.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(CoreAssetDbContext))]
+    [Migration("20250611090603_Init_db")]
     public partial class Init_db : Migration
     {
         /// <inheritdoc />
