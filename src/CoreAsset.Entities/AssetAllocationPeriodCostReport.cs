@@ -50,9 +50,9 @@ namespace CoreAsset.Entities
         public double? AllocatedCost_TotalPerDay { get; set; }
         public double? AllocatedCost_TotalPerMonth { get; set; }
         public Guid CompanyId { get; set; }
-        public Guid? CreatedDate { get; set; }
+        public DateTime? CreatedDate { get; set; }
         public Guid? CreatedBy { get; set; }
         public DateTime? LastModifyDate { get; set; }
-        public DateTime? LastModifyBy { get; set; }
+        public Guid? LastModifyBy { get; set; }
     }
 }

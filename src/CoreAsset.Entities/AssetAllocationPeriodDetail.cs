@@ -37,9 +37,9 @@ namespace CoreAsset.Entities
         public double? TotalHourAddMachningTime_NormalTime { get; set; }
         public double? TotalHourAddMachningTime_SummaryHour { get; set; }
         public Guid AssetAllocationPeriodReportId { get; set; }
-        public Guid? CreatedDate { get; set; }
+        public DateTime? CreatedDate { get; set; }
         public Guid? CreatedBy { get; set; }
         public DateTime? LastModifyDate { get; set; }
-        public DateTime? LastModifyBy { get; set; }
+        public Guid? LastModifyBy { get; set; }
     }
 }

@@ -48,9 +48,9 @@ namespace CoreAsset.Entities
         public double? TotalHourAddMachningTime_NormalTime { get; set; }
         public double? TotalHourAddMachningTime_SummaryHour { get; set; }
         public Guid CompanyId { get; set; }
-        public Guid? CreatedDate { get; set; }
+        public DateTime? CreatedDate { get; set; }
         public Guid? CreatedBy { get; set; }
         public DateTime? LastModifyDate { get; set; }
-        public DateTime? LastModifyBy { get; set; }
+        public Guid? LastModifyBy { get; set; }
     }
 }

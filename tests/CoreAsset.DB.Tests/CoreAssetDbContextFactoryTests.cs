@@ -32,6 +32,8 @@ namespace CoreAsset.DB.Tests
             Assert.Contains("ALTER TABLE [VoucherItems] ALTER COLUMN [Price] decimal(15,2) NOT NULL;", script);
             Assert.Contains("EXEC sp_rename N'[ImportHistoryEntities].[Type]', N'ObjectType', 'COLUMN';", script);
             Assert.Contains("ALTER TABLE [AssetAllocationPeriod] ADD [AssetCode] nvarchar(max) NULL;", script);
+            Assert.DoesNotContain("[CreatedDate] uniqueidentifier", script);
+            Assert.DoesNotContain("[LastModifyBy] datetime2", script);
         }
 
         [Fact]

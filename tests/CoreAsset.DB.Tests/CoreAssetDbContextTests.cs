@@ -14,13 +14,14 @@ namespace CoreAsset.DB.Tests
             connection.Open();
             var options = new DbContextOptionsBuilder<CoreAssetDbContext>().UseSqlite(connection).Options;
 
+            var user = Guid.NewGuid();
             using (var context = new CoreAssetDbContext(options))
             {
                 context.Database.EnsureCreated();
                 context.AssetAllocationPeriod.Add(new AssetAllocationPeriod { AssetCode = "A-001", AssetName = "Forklift" });
                 context.AssetAllocationPeriod.Add(new AssetAllocationPeriod { AssetCode = "A-002", AssetName = "Crane" });
                 context.VoucherItems.Add(new VoucherItem { Price = 1234567890.12m, OriginalPrice = 99.5m });
-                context.AssetAllocationPeriodReports.Add(new AssetAllocationPeriodReport { TotalFactor = 1.5, WorkingDays = 22 });
+                context.AssetAllocationPeriodReports.Add(new AssetAllocationPeriodReport { TotalFactor = 1.5, WorkingDays = 22, CreatedDate = new DateTime(2025, 10, 18), LastModifyBy = user });
                 context.ImportHistoryEntities.Add(new ImportHistoryEntity { ObjectType = "Asset", FileName = "assets.xlsx" });
                 context.SaveChanges();
             }
@@ -33,6 +34,7 @@ namespace CoreAsset.DB.Tests
                 Assert.Equal((1234567890.12m, 99.5m), (item.Price, item.OriginalPrice));
                 var report = context.AssetAllocationPeriodReports.Single();
                 Assert.Equal((1.5, 22), (report.TotalFactor, report.WorkingDays));
+                Assert.Equal((new DateTime(2025, 10, 18), user), (report.CreatedDate, report.LastModifyBy));
                 Assert.Equal("assets.xlsx", context.ImportHistoryEntities.Single(x => x.ObjectType == "Asset").FileName);
             }
         }

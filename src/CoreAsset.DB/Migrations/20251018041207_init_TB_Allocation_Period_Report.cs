@@ -64,10 +64,10 @@ namespace CoreAsset.DB.Migrations
                     AllocatedCost_TotalPerDay = table.Column<double>(type: "float", nullable: true),
                     AllocatedCost_TotalPerMonth = table.Column<double>(type: "float", nullable: true),
                     CompanyId = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
-                    CreatedDate = table.Column<Guid>(type: "uniqueidentifier", nullable: true),
+                    CreatedDate = table.Column<DateTime>(type: "datetime2", nullable: true),
                     CreatedBy = table.Column<Guid>(type: "uniqueidentifier", nullable: true),
                     LastModifyDate = table.Column<DateTime>(type: "datetime2", nullable: true),
-                    LastModifyBy = table.Column<DateTime>(type: "datetime2", nullable: true)
+                    LastModifyBy = table.Column<Guid>(type: "uniqueidentifier", nullable: true)
                 },
                 constraints: table =>
                 {
@@ -113,10 +113,10 @@ namespace CoreAsset.DB.Migrations
                     TotalHourAddMachningTime_NormalTime = table.Column<double>(type: "float", nullable: true),
                     TotalHourAddMachningTime_SummaryHour = table.Column<double>(type: "float", nullable: true),
                     AssetAllocationPeriodReportId = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
-                    CreatedDate = table.Column<Guid>(type: "uniqueidentifier", nullable: true),
+                    CreatedDate = table.Column<DateTime>(type: "datetime2", nullable: true),
                     CreatedBy = table.Column<Guid>(type: "uniqueidentifier", nullable: true),
                     LastModifyDate = table.Column<DateTime>(type: "datetime2", nullable: true),
-                    LastModifyBy = table.Column<DateTime>(type: "datetime2", nullable: true)
+                    LastModifyBy = table.Column<Guid>(type: "uniqueidentifier", nullable: true)
                 },
                 constraints: table =>
                 {
@@ -173,10 +173,10 @@ namespace CoreAsset.DB.Migrations
                     TotalHourAddMachningTime_NormalTime = table.Column<double>(type: "float", nullable: true),
                     TotalHourAddMachningTime_SummaryHour = table.Column<double>(type: "float", nullable: true),
                     CompanyId = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
-                    CreatedDate = table.Column<Guid>(type: "uniqueidentifier", nullable: true),
+                    CreatedDate = table.Column<DateTime>(type: "datetime2", nullable: true),
                     CreatedBy = table.Column<Guid>(type: "uniqueidentifier", nullable: true),
                     LastModifyDate = table.Column<DateTime>(type: "datetime2", nullable: true),
-                    LastModifyBy = table.Column<DateTime>(type: "datetime2", nullable: true)
+                    LastModifyBy = table.Column<Guid>(type: "uniqueidentifier", nullable: true)
                 },
                 constraints: table =>
                 {
